@@ -126,7 +126,7 @@ namespace TCPReader
 
                 // The de-duplicated list sets how many threads and per-reader slots are created;
                 // with nothing left, no thread starts.
-                m_ALIPs = GetDistinctArray(m_ALIPs, $"...");
+                m_ALIPs = GetDistinctArray(m_ALIPs, "...");
 
 
                 if (m_ALIPs.Count > 0)
@@ -225,7 +225,7 @@ namespace TCPReader
                     // repeats until the grid is empty.
                     for (int i = 0; i < tcpdgv01.Rows.Count; i++)
                     {
-                        DataGridViewRow dgr = (DataGridViewRow)tcpdgv01.Rows[i];
+                        DataGridViewRow dgr = tcpdgv01.Rows[i];
                         tcpdgv01.Rows.Remove(dgr);
                     }
                 } while (tcpdgv01.Rows.Count > 0);
