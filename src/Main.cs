@@ -256,9 +256,9 @@ namespace TCPReader
                         {
                             // Entry i belongs to the i-th distinct address, the same slot index
                             // that thread was given.
-                            string StrIPPort = string.Format("{0} {1}-Last communication time: {2}", m_ALIPs[i].ToString(), ThreadTcpClient.m_StrLastDIDO[i], ThreadTcpClient.m_StrLastTime[i]);
+                            string StrConnectionInfo = string.Format("{0} {1}-Last communication time: {2}", m_ALIPs[i].ToString(), ThreadTcpClient.m_StrLastDIDO[i], ThreadTcpClient.m_StrLastTime[i]);
 
-                            tcpltb01.Items.Add(StrIPPort);
+                            tcpltb01.Items.Add(StrConnectionInfo);
                         }
 
 
@@ -277,12 +277,12 @@ namespace TCPReader
 
                                 for (int i = ThreadTcpClient.m_ALData.Count-1; i >= 0; i--)
                                 {
-                                    string[] arrStd = ThreadTcpClient.m_ALData[i].ToString().Split(',');
+                                    string[] arrFields = ThreadTcpClient.m_ALData[i].ToString().Split(',');
                                     // Each entry needs at least seven comma-separated fields, in
                                     // column order: IP, serial number, card type, DI, DO, tag UID,
                                     // time. A shorter entry throws, and the rest of this tick is
                                     // skipped.
-                                    tcpdgv01.Rows.Add(arrStd[0], arrStd[1], arrStd[2], arrStd[3], arrStd[4], arrStd[5], arrStd[6]);
+                                    tcpdgv01.Rows.Add(arrFields[0], arrFields[1], arrFields[2], arrFields[3], arrFields[4], arrFields[5], arrFields[6]);
                                 }
                             }
                         }

@@ -48,16 +48,16 @@ namespace TCPReader
                 string StrLine;
                 while ((StrLine = reader.ReadLine()) != null)
                 {
-                    string[] arrStd = StrLine.Split(',');
+                    string[] arrFields = StrLine.Split(',');
                     // The grid needs all five fields of a record; a shorter line is not a record.
-                    if (arrStd.Length < 5)
+                    if (arrFields.Length < 5)
                     {
                         continue;
                     }
 
                     string StrTime = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
                     m_StrLastTime[slot] = StrTime;
-                    m_StrLastDIDO[slot] = string.Format("DI:{0} DO:{1}", arrStd[2], arrStd[3]);
+                    m_StrLastDIDO[slot] = string.Format("DI:{0} DO:{1}", arrFields[2], arrFields[3]);
                     lock (m_ALData)
                     {
                         m_ALData.Add(string.Format("{0},{1},{2}", arrIPPort[0], StrLine, StrTime));
